@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Security;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -20,7 +19,7 @@ public class NavigationController : MonoBehaviour
     void Start()
     {
         // store references to buttons
-        Button[] btns = GetComponentsInChildren<Button>().ToArray();
+        Button[] btns = GetComponentsInChildren<Button>();
         // Button order follows the child hierarchy order; fewer than three child buttons throws
         // here, and reordering children remaps which button does what.
         _homeBtn = btns[0]; _historyBtn = btns[1]; _chatBtn = btns[2];
