@@ -1,4 +1,3 @@
-using System.Security;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
